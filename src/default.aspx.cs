@@ -1,5 +1,4 @@
 #region Using Directives
-using SecureQueryString;
 using System;
 using System.Data.SqlClient;
 using System.Web;
@@ -7,7 +6,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using SecureWeb;
 using System.Security.Cryptography;
 using Telerik.Web.UI;
 #endregion
@@ -51,4 +49,10 @@ public partial class admin_systemsettings_default : Page
         ScriptManager.RegisterStartupScript(Page, Page.GetType(), SecurityTools.CreateUniqueID(), "closeModalPopup('', '', 'False', '', '');", true);
     }
     #endregion
+
+    /// <summary>Turns code into the body of a JavaScript double-quoted string.</summary>
+    protected string ConvertHTMLCodeToText(string code)
+    {
+        return code.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("</", "<\\/");
+    }
 }

@@ -21,7 +21,6 @@ namespace ASP {
     using Microsoft.VisualBasic.CompilerServices;
     using Telerik.Web;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.GridExcelBuilder;
     
     
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
@@ -609,6 +608,7 @@ namespace ASP {
             // postback. If checkPageValid is not defined on the page, the click raises a script
             // error.
             @__ctrl1.OnClientClick = "return checkPageValid()";
+            @__ctrl1.Click += new System.EventHandler(this.UpdateSettings_OnClick);
             System.Web.UI.LiteralControl __ctrl2 = this.__BuildControl__control1250();
 
 
@@ -669,6 +669,7 @@ namespace ASP {
             @__ctrl1.CssClass = "stLink2";
             // A false return from checkPageValid cancels the postback before any validator runs.
             @__ctrl1.OnClientClick = "return checkPageValid()";
+            @__ctrl1.Click += new System.EventHandler(this.UpdateSettings_OnClick);
             System.Web.UI.LiteralControl __ctrl2 = this.__BuildControl__control1252();
 
 
