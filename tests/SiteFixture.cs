@@ -44,16 +44,10 @@ public sealed class SiteFixture : IDisposable
         server = Process.Start("bash", new[] { Path.Combine(repository, "start.sh"), root, port.ToString() });
 
         using HttpClient client = new HttpClient();
-        for (DateTime end = DateTime.Now.AddMinutes(2); ; Thread.Sleep(500))
+        for (DateTime end = DateTime.Now.AddMinutes(2); !Answers(client); Thread.Sleep(500))
         {
-            try
-            {
-                if (client.GetAsync(BaseUrl + "/signin.axd").Result.StatusCode == HttpStatusCode.OK)
-                    break;
-            }
-            catch (AggregateException) when (DateTime.Now < end)
-            {
-            }
+            if (DateTime.Now > end)
+                throw new TimeoutException("The site did not start at " + BaseUrl);
         }
     }
 
@@ -68,6 +62,18 @@ public sealed class SiteFixture : IDisposable
         Process.Start("kill", server.Id.ToString()).WaitForExit();
         server.WaitForExit(10000);
         Directory.Delete(root, true);
+    }
+
+    private bool Answers(HttpClient client)
+    {
+        try
+        {
+            return client.GetAsync(BaseUrl + "/signin.axd").Result.StatusCode == HttpStatusCode.OK;
+        }
+        catch (AggregateException)
+        {
+            return false;
+        }
     }
 
     private static void Copy(string from, string to)

@@ -1,8 +1,5 @@
 namespace ASP {
     using System.Web;
-    using System.Web.UI;
-    using System.Web.UI.WebControls;
-
 
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
@@ -10,7 +7,6 @@ namespace ASP {
         public admin_systemsettings_default_aspx() {
             ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/default.aspx";
         }
-
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1() {
