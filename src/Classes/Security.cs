@@ -18,7 +18,7 @@ public static class Security
         HttpContext context = HttpContext.Current;
         string token = context.Session["SecurityToken"] as string;
         HttpCookie cookie = context.Request.Cookies["SecurityToken"];
-        if (string.IsNullOrEmpty(token) || cookie == null || cookie.Value != token)
+        if (cookie == null || cookie.Value != token)
             context.Response.Redirect(NoAccessUrl);
     }
 }

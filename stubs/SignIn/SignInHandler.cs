@@ -17,7 +17,7 @@ public class SignInHandler : IHttpHandler, IRequiresSessionState
     public void ProcessRequest(HttpContext context)
     {
         string userName = context.Request.Form["UserName"];
-        DataRow account = userName == null ? null : SiteData.FindAccount(userName);
+        DataRow account = SiteData.FindAccount(userName);
         if (account == null)
         {
             context.Response.ContentType = "text/html";
