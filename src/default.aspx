@@ -152,7 +152,7 @@
                     </asp:RadioButtonList>
                         
                     <br />
-                    <div runat="server" id="editor"></div>
+                    <div runat="server" id="editor" ClientIDMode="Static"></div>
   
                     <br />
                     

@@ -43,6 +43,7 @@ public class SystemSettingsPageTests : IClassFixture<SiteFixture>
         Assert.Contains(">Save & Close</a>", page);
         Assert.Contains("value=\"Cancel\"", page);
         Assert.Equal(4, Regex.Matches(page, "name=\"ctl00\\$ContentPlaceHolder1\\$TrackingCodePosition\"").Count);
+        Assert.Contains("<div id=\"editor\">", page);
     }
 
     [Theory]

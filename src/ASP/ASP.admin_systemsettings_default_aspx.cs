@@ -605,8 +605,7 @@ namespace ASP {
             // checkPageValid.
             @__ctrl1.CausesValidation = false;
             // Returning the function's result lets it cancel the click: a false return stops the
-            // postback. If checkPageValid is not defined on the page, the click raises a script
-            // error.
+            // postback.
             @__ctrl1.OnClientClick = "return checkPageValid()";
             @__ctrl1.Click += new System.EventHandler(this.UpdateSettings_OnClick);
             System.Web.UI.LiteralControl __ctrl2 = this.__BuildControl__control1250();

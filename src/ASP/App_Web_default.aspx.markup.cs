@@ -771,6 +771,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.editor = @__ctrl;
             @__ctrl.ID = "editor";
+            @__ctrl.ClientIDMode = System.Web.UI.ClientIDMode.Static;
             return @__ctrl;
         }
 
