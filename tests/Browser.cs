@@ -40,8 +40,9 @@ public sealed class Browser
         return await client.SendAsync(request);
     }
 
-    /// <summary>Opens the page, then posts its own form back with the given fields set.</summary>
-    public async Task<HttpResponseMessage> PostBack(string path, Dictionary<string, string> fields)
+    /// <summary>Opens the page, then posts its own form back as multipart/form-data with the given fields set,
+    /// and with a small file under the given name in the given file input, if any.</summary>
+    public async Task<HttpResponseMessage> PostBack(string path, Dictionary<string, string> fields, string fileInput = null, string fileName = null)
     {
         string page = await (await Get(path)).Content.ReadAsStringAsync();
         var form = Regex.Matches(page, @"<input type=""hidden""[^>]*>")
@@ -49,7 +50,12 @@ public sealed class Browser
             .ToDictionary(input => input.Name, input => input.Value);
         foreach (var field in fields)
             form[field.Key] = field.Value;
-        var request = new HttpRequestMessage(HttpMethod.Post, site.BaseUrl + path) { Content = new FormUrlEncodedContent(form) };
+        var content = new MultipartFormDataContent();
+        foreach (var field in form)
+            content.Add(new StringContent(field.Value), field.Key);
+        if (fileInput != null)
+            content.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), fileInput, fileName);
+        var request = new HttpRequestMessage(HttpMethod.Post, site.BaseUrl + path) { Content = content };
         request.Headers.Referrer = new System.Uri(site.BaseUrl + path);
         return await client.SendAsync(request);
     }

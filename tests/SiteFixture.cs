@@ -53,7 +53,9 @@ public sealed class SiteFixture : IDisposable
 
     public string BaseUrl { get; }
 
-    public string DataFile => Path.Combine(root, "App_Data", "SiteData.xml");
+    public string SiteFile(params string[] path) => Path.Combine(root, Path.Combine(path));
+
+    public string DataFile => SiteFile("App_Data", "SiteData.xml");
 
     public XDocument ReadData() => XDocument.Load(DataFile);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -181,6 +182,20 @@ public class SystemSettingsPageTests : IClassFixture<SiteFixture>
         Assert.Equal(code, JsonSerializer.Deserialize<string>("\"" + literal + "\""));
     }
 
+    [Fact]
+    public async Task SaveStoresAnUploadedBackgroundImageOfAnAllowedKindInTheUploadsFolder()
+    {
+        Browser browser = await SignedIn("admin");
+        Assert.Contains("enctype=\"multipart/form-data\"", await (await browser.Get("/default.aspx")).Content.ReadAsStringAsync());
+
+        await Save(browser, "SaveButton", "/default.aspx", "0", "", "AsyncUpload4", "background.png");
+        await Save(browser, "SaveButton", "/default.aspx", "0", "", "AsyncUpload4", "notes.txt");
+        HttpResponseMessage response = await Save(browser, "SaveButton", "/default.aspx", "0", "", "AsyncUpload1", "logo.png");
+
+        Assert.Contains(ClosesAfterSave, await response.Content.ReadAsStringAsync());
+        Assert.Equal(new[] { "background.png" }, Directory.GetFiles(site.SiteFile("images", "logos")).Select(Path.GetFileName));
+    }
+
     private async Task<Browser> SignedIn(string userName, bool rememberMe = false)
     {
         Browser browser = new Browser(site);
@@ -188,7 +203,8 @@ public class SystemSettingsPageTests : IClassFixture<SiteFixture>
         return browser;
     }
 
-    private static Task<HttpResponseMessage> Save(Browser browser, string button, string path, string position, string code)
+    private static Task<HttpResponseMessage> Save(Browser browser, string button, string path, string position, string code,
+        string upload = null, string fileName = null)
     {
         return browser.PostBack(path, new Dictionary<string, string>
         {
@@ -198,7 +214,7 @@ public class SystemSettingsPageTests : IClassFixture<SiteFixture>
             [Browser.Prefix + "InactivityTimeout"] = "20",
             [Browser.Prefix + "RemoteInactivityTimeout"] = "20",
             [Browser.Prefix + "AutoClearClipboard"] = "30",
-        });
+        }, upload == null ? null : Browser.Prefix + upload, fileName);
     }
 
     private string StoredCode(string passwordID)

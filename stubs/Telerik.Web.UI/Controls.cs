@@ -209,7 +209,8 @@ namespace Telerik.Web.UI
         public string Select { get; set; }
     }
 
-    /// <summary>A file input that accepts the allowed extensions.</summary>
+    /// <summary>A file input that accepts the allowed extensions; on a postback, a file posted in it with one of
+    /// them is saved under TargetFolder with its own name. The page's form posts as multipart/form-data.</summary>
     public class RadAsyncUpload : RadWebControl
     {
         public RadAsyncUpload() : base(HtmlTextWriterTag.Input) { Localization = new AsyncUploadStrings(); }
@@ -222,6 +223,24 @@ namespace Telerik.Web.UI
         public TimeSpan TemporaryFileExpiration { get; set; }
         public string TargetFolder { get; set; }
         public AsyncUploadStrings Localization { get; private set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            HttpPostedFile file = Page.IsPostBack ? Page.Request.Files[UniqueID] : null;
+            if (file != null && TargetFolder != null && AllowedFileExtensions.Contains(Path.GetExtension(file.FileName), StringComparer.OrdinalIgnoreCase))
+            {
+                string folder = Page.Server.MapPath(TargetFolder);
+                Directory.CreateDirectory(folder);
+                file.SaveAs(Path.Combine(folder, Path.GetFileName(file.FileName)));
+            }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Page.Form.Enctype = "multipart/form-data";
+        }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
