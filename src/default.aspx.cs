@@ -27,7 +27,7 @@ public partial class admin_systemsettings_default : Page
         Security.ValidateSecurityToken();
 
         if (AccountTools.CanAccessPage("Administration") == false)
-            Response.Redirect("~/NoAccess.aspx?Denied=true", false);
+            Response.Redirect("~/NoAccess.aspx?Denied=true");
     }
 
     protected void UpdateSettings_OnClick(object sender, EventArgs e)

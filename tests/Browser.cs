@@ -40,11 +40,12 @@ public sealed class Browser
         return await client.SendAsync(request);
     }
 
-    /// <summary>Opens the page, then posts its own form back as multipart/form-data with the given fields set,
-    /// and with a small file under the given name in the given file input, if any.</summary>
-    public async Task<HttpResponseMessage> PostBack(string path, Dictionary<string, string> fields, string fileInput = null, string fileName = null)
+    /// <summary>Opens the page (or has another browser open it), then posts its form back as multipart/form-data with
+    /// the given fields set, and with a small file under the given name in the given file input, if any.</summary>
+    public async Task<HttpResponseMessage> PostBack(string path, Dictionary<string, string> fields, string fileInput = null, string fileName = null,
+        Browser opener = null)
     {
-        string page = await (await Get(path)).Content.ReadAsStringAsync();
+        string page = await (await (opener ?? this).Get(path)).Content.ReadAsStringAsync();
         var form = Regex.Matches(page, @"<input type=""hidden""[^>]*>")
             .Select(input => (Name: Attribute(input.Value, "name"), Value: Attribute(input.Value, "value") ?? ""))
             .ToDictionary(input => input.Name, input => input.Value);

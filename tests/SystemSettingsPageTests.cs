@@ -53,19 +53,27 @@ public class SystemSettingsPageTests : IClassFixture<SiteFixture>
     [InlineData("no SecurityToken cookie")]
     [InlineData("another SecurityToken cookie")]
     [InlineData("an account without Administration access")]
+    [InlineData("a Save by an account without Administration access")]
     public async Task DeniesAccessWith(string request)
     {
         Browser browser = await SignedIn(request.Contains("account") ? "user" : "admin");
         if (request.Contains("cookie"))
             browser.Cookies.Add(new Cookie("SecurityToken", "another", "/", "127.0.0.1") { Expired = request.StartsWith("no") });
+        string settings = site.ReadData().Root.Element("SystemSettings")?.ToString();
 
-        HttpResponseMessage response = await browser.Get("/default.aspx", request == "no Referer" ? null
-            : request.Contains("another host") ? "http://elsewhere.example/" : "/");
+        HttpResponseMessage response = request.Contains("Save") ? await browser.PostBack("/default.aspx?pid=5", new Dictionary<string, string>
+            {
+                ["__EVENTTARGET"] = Browser.Prefix + "SaveButton",
+                [Browser.Prefix + "TrackingCodePosition"] = "1",
+                [Browser.Prefix + "editorValue"] = "denied();",
+            }, opener: await SignedIn("admin"))
+            : await browser.Get("/default.aspx", request == "no Referer" ? null : request.Contains("another host") ? "http://elsewhere.example/" : "/");
         string page = await response.Content.ReadAsStringAsync();
 
         Assert.Equal("/NoAccess.aspx?Denied=true", response.RequestMessage.RequestUri.PathAndQuery);
         Assert.Contains("Access denied", page);
         Assert.DoesNotContain("RadMultiPage1", page);
+        Assert.Equal(settings, site.ReadData().Root.Element("SystemSettings")?.ToString());
     }
 
     [Fact]
