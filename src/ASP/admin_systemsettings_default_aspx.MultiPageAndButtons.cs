@@ -32,8 +32,6 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadPageView __BuildControlUsageTrackingPage() {
-
-            RadPageView @__ctrl;
             RadPageView @__ctrl1 = new RadPageView();
             this.UsageTrackingPage = @__ctrl1;
             // The stylesheet skin is applied before any property is set here, so every value
@@ -55,124 +53,95 @@ namespace ASP {
             @__ctrl5 = this.__BuildControl__control1237();
 
             @__parser.AddParsedSubObject(@__ctrl5);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl6 = this;
-            // The control, null, the two numbers and the flag are passed to
-            // __PageInspector_SetTraceData exactly as written. Nothing else in this method reads
-            // them.
-            object[] @__ctrl4 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             259931,
                             1425,
-                            false};
-            @__ctrl6.__PageInspector_SetTraceData(@__ctrl4);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1238() {
-            System.Web.UI.LiteralControl @__ctrl;
             // This literal marks the boundary between two tabs in the rendered HTML. The comments
             // it contains reach the browser and change nothing.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                <!-- End of Usage Tracking Tab -->\r\n\r\n                <!-- Beginning of User Acceptance Policy Tab -->\r\n                ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             261356,
                             138,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1239() {
-            System.Web.UI.LiteralControl @__ctrl;
             // This opens a padded div and a table, and leaves a cell open for the policy combo
             // box. The cell and table are closed by __BuildControl__control1244 and the div by
             // __BuildControl__control1247. Those three literals have to stay paired.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                    <br />\r\n                    User Acceptance Policies can be applied globally to all Users of Passwordstate. Please specify appropriate options bel" +
                     "ow:\r\n                    <br /><br /><br />\r\n                    <table cellpadding=\"0\" cellspacing = \"0\" border = \"0\">\r\n                    <tr>\r\n                    <td style=\"width: 350px;\">\r\n                        User Acceptance Policy Option<span class=\"re" +
                     "quiredField\">*</span>\r\n                        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             261543,
                             528,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadComboBoxItem __BuildControl__control1241() {
-
-            RadComboBoxItem @__ctrl;
             RadComboBoxItem @__ctrl1 = new RadComboBoxItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "No Policy Required";
             // The selection posts back Value, not Text. Changing Value changes what SelectedValue
             // reports for this option, even if the label stays the same.
             @__ctrl1.Value = "No Policy";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262214,
                             71,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadComboBoxItem __BuildControl__control1242() {
-
-            RadComboBoxItem @__ctrl;
             RadComboBoxItem @__ctrl1 = new RadComboBoxItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Yes - Mandatory for Each New Session";
             // Value "Mandatory" is what this option reports when selected, while the label can be
             // reworded freely.
             @__ctrl1.Value = "Mandatory";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262315,
                             89,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadComboBoxItem __BuildControl__control1243() {
-
-            RadComboBoxItem @__ctrl;
             RadComboBoxItem @__ctrl1 = new RadComboBoxItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Yes - Acceptance Required";
             // Value "Acceptance" is what this option reports when selected, while the label can be
             // reworded freely.
             @__ctrl1.Value = "Acceptance";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262434,
                             79,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -187,8 +156,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadComboBox __BuildControlUAPComboBox() {
-
-            RadComboBox @__ctrl;
             RadComboBox @__ctrl1 = new RadComboBox();
             this.UAPComboBox = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -198,44 +165,34 @@ namespace ASP {
             // Items are added to the combo's own Items collection after the width and skin are
             // set. The order of these steps does not affect the item list.
             this.__BuildControl__control1240(@__ctrl1.Items);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262071,
                             524,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1244() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    </tr>\r\n                    </table>                 " +
                     "  \r\n\r\n\r\n                    <br /><br />\r\n                    <strong>User Acceptance Policy</strong><br />" +
                     "\r\n                    ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262595,
                             230,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private EditorCssFile __BuildControl__control1246() {
-
-            EditorCssFile @__ctrl;
             EditorCssFile @__ctrl1 = new EditorCssFile();
             @__ctrl1.Value = "~/App_Themes/EditorContentArea.css";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -246,8 +203,6 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadEditor __BuildControlRadEditor1() {
-
-            RadEditor @__ctrl;
             RadEditor @__ctrl1 = new RadEditor();
             this.RadEditor1 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -276,38 +231,29 @@ namespace ASP {
             // separate from the Width and Height units above.
             @__ctrl1.SetAttribute("style", "margin-top: 5px;");
             this.__BuildControl__control1245(@__ctrl1.CssFiles);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             262825,
                             638,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1247() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263463,
                             46,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadPageView __BuildControlUAPPage() {
-
-            RadPageView @__ctrl;
             RadPageView @__ctrl1 = new RadPageView();
             this.UAPPage = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -333,38 +279,29 @@ namespace ASP {
             @__ctrl7 = this.__BuildControl__control1247();
 
             @__parser.AddParsedSubObject(@__ctrl7);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl8 = this;
-            object[] @__ctrl6 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             261494,
                             2037,
-                            false};
-            @__ctrl8.__PageInspector_SetTraceData(@__ctrl6);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1248() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n                <!-- End of User Acceptance Policy Tab -->\r\n            ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263531,
                             74,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private RadMultiPage __BuildControlRadMultiPage1() {
-
-            RadMultiPage @__ctrl;
             RadMultiPage @__ctrl1 = new RadMultiPage();
             this.RadMultiPage1 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -544,57 +481,44 @@ namespace ASP {
             @__ctrl57 = this.__BuildControl__control1248();
 
             @__parser.AddParsedSubObject(@__ctrl57);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl64 = this;
-            object[] @__ctrl36 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             33046,
                             230582,
-                            false};
-            @__ctrl64.__PageInspector_SetTraceData(@__ctrl36);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1249() {
-            System.Web.UI.LiteralControl @__ctrl;
             // This opens two divs, an outer fixed-width one and an inner right-floated one, to
             // hold the Save buttons. __BuildControl__control1253 closes both.
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n\r\n\r\n        <div style=\"width: 1195px; padding-top: 10px;\">\r\n        <div style=\"float:right;" +
                     "\">\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263628,
                             107,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1250() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("Save");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263866,
                             4,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControlSaveButton() {
-
-            System.Web.UI.WebControls.LinkButton @__ctrl;
             System.Web.UI.WebControls.LinkButton @__ctrl1 = new System.Web.UI.WebControls.LinkButton();
             this.SaveButton = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -613,54 +537,41 @@ namespace ASP {
 
             System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
             @__parser.AddParsedSubObject(__ctrl2);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl4 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263735,
                             152,
-                            false};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl4);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1251() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263887,
                             10,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1252() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("Save & Close");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264008,
                             12,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControlSaveCloseButton() {
-
-            System.Web.UI.WebControls.LinkButton @__ctrl;
             System.Web.UI.WebControls.LinkButton @__ctrl1 = new System.Web.UI.WebControls.LinkButton();
             this.SaveCloseButton = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -674,38 +585,29 @@ namespace ASP {
 
             System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
             @__parser.AddParsedSubObject(__ctrl2);
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl4 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             263897,
                             140,
-                            false};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl4);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1253() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        </div>\r\n        </div>\r\n        <br /><br />\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264037,
                             64,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator3() {
-
-            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl1 = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator3 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -715,38 +617,29 @@ namespace ASP {
             // user through something that collects validator messages.
             @__ctrl1.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl1.ErrorMessage = "Inactivity Time Out is a required field";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264101,
                             209,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1254() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264310,
                             10,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator1() {
-
-            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl1 = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator1 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -754,38 +647,29 @@ namespace ASP {
             @__ctrl1.ControlToValidate = "RemoteInactivityTimeout";
             @__ctrl1.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl1.ErrorMessage = "Inactivity Time Out for Allowed IP Ranges is a required field";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264320,
                             237,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1255() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264557,
                             10,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator6() {
-
-            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl1 = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator6 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -793,38 +677,29 @@ namespace ASP {
             @__ctrl1.ControlToValidate = "AutoClearClipboard";
             @__ctrl1.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl1.ErrorMessage = "Automatically Clear Clipboard is a required field";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264567,
                             220,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1256() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264787,
                             10,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator7() {
-
-            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl1 = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator7 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -835,32 +710,25 @@ namespace ASP {
             // applies only if Enabled is set to true before the page validates.
             @__ctrl1.Enabled = false;
             @__ctrl1.ErrorMessage = "Set Time is a required field";
-            global::ASP.admin_systemsettings_default_aspx @__ctrl2 = this;
-            object[] @__ctrl3 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             264797,
                             214,
-                            false};
-            @__ctrl2.__PageInspector_SetTraceData(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            false});
+            return @__ctrl1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1257() {
-            System.Web.UI.LiteralControl @__ctrl;
             System.Web.UI.LiteralControl @__ctrl1 = new System.Web.UI.LiteralControl("\r\n        ");
-            global::ASP.admin_systemsettings_default_aspx @__ctrl3 = this;
-            object[] @__ctrl2 = new object[] {
-                            ((object)(@__ctrl1)),
+            this.__PageInspector_SetTraceData(new object[] {
+                            @__ctrl1,
                             null,
                             265011,
                             10,
-                            true};
-            @__ctrl3.__PageInspector_SetTraceData(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+                            true});
+            return @__ctrl1;
         }
     }
 }
