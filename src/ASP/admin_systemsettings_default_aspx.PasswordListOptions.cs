@@ -28,9 +28,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1019()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
 
                         <br /><br />
                                                                       
@@ -39,34 +37,30 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                             <tr>
                                 <td style=""vertical-align: top;"">
                                      ");
-        __PageInspector_SetTraceData(new object[] { __ctrl1, null, 210140, 478, true });
-        return __ctrl1;
+        __PageInspector_SetTraceData(new object[] { __ctrl, null, 210140, 478, true });
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1021()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         // Values are the strings "True" and "False" so the saved choice can be read back as a
         // boolean; the visible text "Yes" and "No" is never stored.
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1022()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         // "No" is preselected, so on a page with no saved value new accounts get no automatic
         // Private Password List.
         __ctrl.Selected = true;
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -95,16 +89,14 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1023()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
                                 </td>
                                 <td style=""vertical-align: top; width: 15px;"">&nbsp;&nbsp;&nbsp;</td>
                                 <td style=""vertical-align: middle;"">
                                     And name the Private Password List:
                                     ");
-        __PageInspector_SetTraceData(new object[] { __ctrl1, null, 210982, 323, true });
-        return __ctrl1;
+        __PageInspector_SetTraceData(new object[] { __ctrl, null, 210982, 323, true });
+        return __ctrl;
     }
 
 
@@ -119,7 +111,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         // MaxLength limits typed input to 50 characters in the browser only; a posted value is not
         // limited by this and may still be longer.
         __ctrl.MaxLength = 50;
-        __ctrl.Width = ((System.Web.UI.WebControls.Unit)(new System.Web.UI.WebControls.Unit(330D, System.Web.UI.WebControls.UnitType.Pixel)));
+        __ctrl.Width = new System.Web.UI.WebControls.Unit(330D, System.Web.UI.WebControls.UnitType.Pixel);
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 211305, 101, false });
         return __ctrl;
     }
@@ -127,9 +119,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1024()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@" Variables [FirstName] and [Surname] can be used
+        LiteralControl __ctrl = new LiteralControl(@" Variables [FirstName] and [Surname] can be used
                                 </td>
                             </tr>
                         </table>
@@ -141,32 +131,28 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                             <tr>
                                 <td style=""vertical-align: top;"">
                                      ");
-        __PageInspector_SetTraceData(new object[] { __ctrl1, null, 211406, 581, true });
-        return __ctrl1;
+        __PageInspector_SetTraceData(new object[] { __ctrl, null, 211406, 581, true });
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1026()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1027()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         // "No" is preselected, so on a page with no saved value new accounts get no automatic
         // Shared Password List.
         __ctrl.Selected = true;
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -195,16 +181,14 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1028()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
                                 </td>
                                 <td style=""vertical-align: top; width: 15px;"">&nbsp;&nbsp;&nbsp;</td>
                                 <td style=""vertical-align: middle;"">
                                     And name the Shared Password List:
                                     ");
-        __PageInspector_SetTraceData(new object[] { __ctrl1, null, 212350, 322, true });
-        return __ctrl1;
+        __PageInspector_SetTraceData(new object[] { __ctrl, null, 212350, 322, true });
+        return __ctrl;
     }
 
 
@@ -216,7 +200,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         __ctrl.ID = "SharedPasswordListTitle";
         // Same 50 character browser-side limit as the Private Password List title.
         __ctrl.MaxLength = 50;
-        __ctrl.Width = ((System.Web.UI.WebControls.Unit)(new System.Web.UI.WebControls.Unit(330D, System.Web.UI.WebControls.UnitType.Pixel)));
+        __ctrl.Width = new System.Web.UI.WebControls.Unit(330D, System.Web.UI.WebControls.UnitType.Pixel);
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 212672, 100, false });
         return __ctrl;
     }
@@ -224,9 +208,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1029()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@" Variables [FirstName] and [Surname] can be used
+        LiteralControl __ctrl = new LiteralControl(@" Variables [FirstName] and [Surname] can be used
                                 </td>
                             </tr>
                         </table>
@@ -236,32 +218,28 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                         <strong>Show the Account Types label next to the Image within each of the Password Grids:</strong>
                         <br />
                         ");
-        __PageInspector_SetTraceData(new object[] { __ctrl1, null, 212772, 398, true });
-        return __ctrl1;
+        __PageInspector_SetTraceData(new object[] { __ctrl, null, 212772, 398, true });
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1031()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1032()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         // "No" is preselected, so the Account Types label is hidden unless a saved value selects
         // "Yes".
         __ctrl.Selected = true;
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -289,43 +267,37 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1033()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
 
                         <br /><br />
 
                         <strong>Hide the 'Password Last Updated' column on each of the Password Grids:</strong>
                         <br />
                         ");
-        // This passes __ctrl and returns __ctrl1, but both point to the same LiteralControl, so
+        // This passes __ctrl and returns __ctrl, but both point to the same LiteralControl, so
         // the trace data and the return value refer to one object.
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 213475, 213, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1035()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1036()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         // This "No" item is not preselected, and neither is "Yes", so on a page with no saved
         // value the Last Updated column option starts with nothing checked. The same holds for
         // nesting, repeated permissions and visible permissions.
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -353,9 +325,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1037()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
 
                         <br /><br />
 
@@ -363,15 +333,13 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                         <br />
                         ");
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 213978, 251, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1039()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         // Permission codes are single letters: "A" for List Administrator, "M" for Modify, "V" for
         // View. Saved settings hold the letter, not the text, so the text can be reworded but the
         // letter cannot be changed without breaking stored values.
@@ -380,27 +348,23 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         // getting full rights on their new Shared Password List.
         __ctrl.Selected = true;
         __ctrl.Text = "List Administrator";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1040()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "M";
         __ctrl.Text = "Modify";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1041()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "V";
         __ctrl.Text = "View";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -435,9 +399,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1042()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
                                                 
                         <br /><br />
 
@@ -445,28 +407,24 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                         <br />
                         ");
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 214625, 464, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1044()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1045()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -494,37 +452,31 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1046()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
                         
                         <br /><br />
 
                          <strong>Allow permissions to be applied multiple times for a user/security group to the same Password or Password List:</strong><br />
                         ");
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 215377, 253, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1048()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1049()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -552,37 +504,31 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1050()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
 
                         <br /><br />    
 
                         <strong>Allow users to view Password List and Folder permissions when they are not Administrators of the Password List:</strong><br />
                         ");
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 215923, 232, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private ListItem __BuildControl__control1052()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "True";
         __ctrl.Text = "Yes";
-        return __ctrl1;
+        return __ctrl;
     }
 
     private ListItem __BuildControl__control1053()
     {
-        ListItem __ctrl;
-        ListItem __ctrl1 =
-        __ctrl = new ListItem();
+        ListItem __ctrl = new ListItem();
         __ctrl.Value = "False";
         __ctrl.Text = "No";
-        return __ctrl1;
+        return __ctrl;
     }
 
 
@@ -610,9 +556,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
 
     private LiteralControl __BuildControl__control1054()
     {
-        LiteralControl __ctrl;
-        LiteralControl __ctrl1 =
-        __ctrl = new LiteralControl(@"
+        LiteralControl __ctrl = new LiteralControl(@"
 
                         <br /><br />                                                
 
@@ -620,15 +564,13 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                         <br />
                         ");
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 216456, 334, true });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
     private RadComboBoxItem __BuildControl__control1056()
     {
-        RadComboBoxItem __ctrl;
-        RadComboBoxItem __ctrl1 =
-        __ctrl = new RadComboBoxItem();
+        RadComboBoxItem __ctrl = new RadComboBoxItem();
         // Each combo item has the skin applied before its Text, ImageUrl and Value are set, so
         // these explicit values take precedence over the skin.
         __ctrl.ApplyStyleSheetSkin(this);
@@ -642,27 +584,23 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         // saved.
         __ctrl.Value = "0";
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 216968, 117, false });
-        return __ctrl1;
+        return __ctrl;
     }
 
     private RadComboBoxItem __BuildControl__control1057()
     {
-        RadComboBoxItem __ctrl;
-        RadComboBoxItem __ctrl1 =
-        __ctrl = new RadComboBoxItem();
+        RadComboBoxItem __ctrl = new RadComboBoxItem();
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.Text = "All Security Administrators";
         __ctrl.ImageUrl = "~/images/black-thumbs-up-16.png";
         __ctrl.Value = "1";
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 217115, 115, false });
-        return __ctrl1;
+        return __ctrl;
     }
 
     private RadComboBoxItem __BuildControl__control1058()
     {
-        RadComboBoxItem __ctrl;
-        RadComboBoxItem __ctrl1 =
-        __ctrl = new RadComboBoxItem();
+        RadComboBoxItem __ctrl = new RadComboBoxItem();
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.Text = "Password Lists";
         __ctrl.ImageUrl = "~/images/black-password-lists-16.png";
@@ -670,7 +608,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         // setting for this combo is not always a number and must not be parsed as one.
         __ctrl.Value = "PL";
         __PageInspector_SetTraceData(new object[] { __ctrl, null, 217260, 108, false });
-        return __ctrl1;
+        return __ctrl;
     }
 
 
