@@ -23,7 +23,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1115 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -60,7 +60,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1116 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -332,19 +332,19 @@ namespace ASP {
             #line default
             #line hidden
             #line 1098 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1098 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "BackgroundColorPalette";
+            @__ctrl.ID = "BackgroundColorPalette";
             
             #line default
             #line hidden
             
             #line 1098 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden
@@ -365,7 +365,7 @@ namespace ASP {
             #line hidden
             
             #line 1099 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.ControlItemContainer)(@__ctrl)).CausesValidation = false;
+            @__ctrl.CausesValidation = false;
             
             #line default
             #line hidden
@@ -418,13 +418,13 @@ namespace ASP {
             #line default
             #line hidden
             #line 1221 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1221 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "BackgroundPalettePreview";
+            @__ctrl.ID = "BackgroundPalettePreview";
             
             #line default
             #line hidden
@@ -438,7 +438,7 @@ namespace ASP {
             #line hidden
             
             #line 1221 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadWebControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden
@@ -496,13 +496,13 @@ namespace ASP {
             #line default
             #line hidden
             #line 1217 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1217 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "BackgroundColorPalettePanel";
+            @__ctrl.ID = "BackgroundColorPalettePanel";
             
             #line default
             #line hidden
@@ -745,19 +745,19 @@ namespace ASP {
             #line default
             #line hidden
             #line 1355 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1355 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ClearBackgroundButton";
+            @__ctrl.ID = "ClearBackgroundButton";
             
             #line default
             #line hidden
             
             #line 1355 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadWebControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden
@@ -847,19 +847,19 @@ namespace ASP {
             #line default
             #line hidden
             #line 1357 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1357 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AsyncUpload4";
+            @__ctrl.ID = "AsyncUpload4";
             
             #line default
             #line hidden
             
             #line 1357 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadWebControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden
@@ -1041,13 +1041,13 @@ namespace ASP {
             #line default
             #line hidden
             #line 818 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 818 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "BrandingPage";
+            @__ctrl.ID = "BrandingPage";
             
             #line default
             #line hidden
@@ -1976,7 +1976,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1657 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -2013,7 +2013,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1658 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -2049,7 +2049,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1659 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -2083,7 +2083,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1660 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
@@ -2177,19 +2177,19 @@ namespace ASP {
             #line default
             #line hidden
             #line 1651 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 1651 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CheckForNewUpdates";
+            @__ctrl.ID = "CheckForNewUpdates";
             
             #line default
             #line hidden
             
             #line 1651 "c:\OurWebSite\admin\systemsettings\default.aspx"
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
             
             #line default
             #line hidden

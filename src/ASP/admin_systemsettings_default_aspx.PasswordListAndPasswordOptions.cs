@@ -27,8 +27,8 @@ namespace ASP {
             // afterwards then override anything the theme supplies for this control.
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "AutoListAdminAccess";
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(225, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             // The items are filled only after the combo box is fully configured. The helper adds
             // directly into this control's Items collection.
@@ -106,8 +106,8 @@ namespace ASP {
             this.DeletedPasswordListAlert = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "DeletedPasswordListAlert";
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(225, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             // The two alert choices are filled into this control's own Items collection.
             this.__BuildControl__control1060(@__ctrl.Items);

@@ -22,8 +22,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.ProxyServerPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ProxyServerPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ProxyServerPage";
             // These locals are declared in a different order from the one in which they are added
             // below. The add calls further down set the render order, not these declarations.
             System.Web.UI.LiteralControl __ctrl1;
@@ -165,9 +165,9 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.SelfDestructManualButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructManualButton";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "stLink2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructManualButton";
+            @__ctrl.CssClass = "stLink2";
             // Validation is turned off so the download works even when required fields on the
             // settings page, such as the encryption key, are empty.
             @__ctrl.CausesValidation = false;
@@ -207,9 +207,9 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.DownloadSelfDestructButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "DownloadSelfDestructButton";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "stLink2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DownloadSelfDestructButton";
+            @__ctrl.CssClass = "stLink2";
             // Validation is skipped here as well, so an incomplete settings form does not block
             // the download.
             @__ctrl.CausesValidation = false;
@@ -285,8 +285,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.SelfDestructForcePassphrase = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructForcePassphrase";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructForcePassphrase";
             // Horizontal layout puts Yes and No on one line, next to the bold heading literal
             // above.
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
@@ -346,8 +346,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.SelfDestructSeePhassphrase = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructSeePhassphrase";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructSeePhassphrase";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control1194(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 251640, 307, false});
@@ -403,8 +403,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.AllowSelfDestructViaAPI = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AllowSelfDestructViaAPI";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowSelfDestructViaAPI";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control1198(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 252125, 304, false});
@@ -430,9 +430,9 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.SendSelfDestructMessagesButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SendSelfDestructMessagesButton";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "stLink2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SendSelfDestructMessagesButton";
+            @__ctrl.CssClass = "stLink2";
             // With no client script set, a click always posts back to the server.
             @__ctrl.Text = "Send Self Destruct Message Permissions";
             // Validation is off, so opening permissions is not blocked by empty required fields.
@@ -464,8 +464,8 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.Label6 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Label6";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label6";
             @__ctrl.Text = "Default Passphrase: ";
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 253200, 78, false});
             return @__ctrl;
@@ -490,8 +490,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.SelfDestructDefaultPassphrase = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructDefaultPassphrase";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructDefaultPassphrase";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 253406, 89, false});
             return @__ctrl;
@@ -518,8 +518,8 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.Label7 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Label7";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label7";
             @__ctrl.Text = "Separate Site URL: ";
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 253947, 77, false});
             return @__ctrl;
@@ -543,8 +543,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.SelfDestructURL = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructURL";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructURL";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             // MaxLength stops typing in the browser after 100 characters. A posted value can still
             // be longer unless the server checks it.
@@ -573,8 +573,8 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.Label8 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Label8";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label8";
             @__ctrl.Text = "Encryption Key: ";
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 254661, 74, false});
             return @__ctrl;
@@ -601,8 +601,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.SelfDestructEncryptionKey = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SelfDestructEncryptionKey";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelfDestructEncryptionKey";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(460, System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 254899, 85, false});
             return @__ctrl;
@@ -632,9 +632,9 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.GenerateNewSelfDestructKeyButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "GenerateNewSelfDestructKeyButton";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "stLink2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenerateNewSelfDestructKeyButton";
+            @__ctrl.CssClass = "stLink2";
             // Validation is off so a new key can be generated even while the required key box is
             // still empty.
             @__ctrl.CausesValidation = false;

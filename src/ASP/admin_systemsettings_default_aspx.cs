@@ -5,7 +5,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public admin_systemsettings_default_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/default.aspx";
+            this.AppRelativeVirtualPath = "~/default.aspx";
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
