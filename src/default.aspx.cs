@@ -32,7 +32,7 @@ public partial class admin_systemsettings_default : Page
 
     protected void UpdateSettings_OnClick(object sender, EventArgs e)
     {
-        FormsAuthentication.SetAuthCookie(HttpContext.Current.User.Identity.Name, AuthTools.GetAuthCookieValue() == "True" ? true : false);  // Refresh the users auth cookie
+        FormsAuthentication.SetAuthCookie(HttpContext.Current.User.Identity.Name, AuthTools.GetAuthCookieValue() == "True");  // Refresh the users auth cookie
         Session["LoginHasBeenCompleted"] = "true";
 
         SystemSettings.UpdateSystemSettings(Session["AccountID"].ToString());
